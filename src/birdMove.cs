@@ -1,0 +1,58 @@
+/*
+ * Animates the flying bird and ends its flight at the crocodile. changeAnim maps 0, 1 and 2 to
+ * glide, fly and falling, and ignores other values. Entering the trigger named pointEnd makes the
+ * crocodile bite and stops the camera following. The static speed is written by pointMove.
+ */
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityStandardAssets.Utility;
+
+public class birdMove : MonoBehaviour {
+    public static birdMove instance;
+    public Transform target;
+    public static float speed;
+    public GameObject cameraTarget;
+    public GameObject croco;
+
+    private void Awake()
+    {
+        instance = this;
+    }
+
+    public void changeAnim(int nrAnim)
+    {
+        switch (nrAnim)
+        {
+            case 0:
+                gameObject.GetComponent<Animation>().CrossFade("glideNormalOK");
+                break;
+            case 1:
+                gameObject.GetComponent<Animation>().CrossFade("flyNormalOK");
+                break;
+            case 2:
+                gameObject.GetComponent<Animation>().CrossFade("fallingOK");
+                break;
+        }
+    }
+
+    private void OnTriggerEnter(Collider other)
+    {
+        if (other.name == "pointEnd")
+        {
+            croco.GetComponent<Animation>().Play("biteHigh");
+            cameraTarget.GetComponent<FollowTarget>().enabled = false;
+        }
+
+    }
+
+    /// <summary>
+    /// Returns the crocodile to idle 0.6 seconds after it is started as a coroutine.
+    /// </summary>
+    public IEnumerator crocoWait()
+    {
+        yield return new WaitForSeconds(0.6f);
+        croco.GetComponent<Animation>().Play("idleStand");
+    }
+
+}
