@@ -4,7 +4,6 @@
  */
 using UnityEngine;
 using UnityEngine.UI;
-using GUIAnimator;
 using UnityEngine.SceneManagement;
 
 public class moveImageAnim : MonoBehaviour {

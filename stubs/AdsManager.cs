@@ -1,0 +1,28 @@
+// Stand-in for the ads package's AdsManager. An ad service is not rebuilt: this shows no ad, it
+// prints each request and keeps the banner's state.
+using UnityEngine;
+
+namespace AppAdvisory.Ads
+{
+    public class AdsManager
+    {
+        static AdsManager manager;
+        public static AdsManager instance => manager ??= new AdsManager();
+
+        public bool bannerShown { get; private set; }
+
+        public void ShowBanner()
+        {
+            bannerShown = true;
+            Engine.Print("ad: show banner");
+        }
+
+        public void HideBanner()
+        {
+            bannerShown = false;
+            Engine.Print("ad: hide banner");
+        }
+
+        public void ShowInterstitial() => Engine.Print("ad: show interstitial");
+    }
+}
