@@ -18,6 +18,11 @@ public static partial class Scenes
                 var recipt = LoadingScreen().AddComponent<loadingRecipt>();
                 (recipt.nameTXT, recipt.albumTXT, recipt.iconTXT, recipt.waterTXT, recipt.slotsTXT) = LoadingTexts();
                 return true;
+            case "Scene_CardModeExport":
+                GameTable();
+                return true;
+            case "Leaderboard-Landscape 1":
+                return true; // belongs to an outside leaderboard package: empty here
         }
         return false;
     }

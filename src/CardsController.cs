@@ -313,6 +313,8 @@ public class CardsController : MonoBehaviour
             }
             PlayerPrefs.SetInt("crystal", PlayerPrefs.GetInt("crystal") + countCrystal);
             user_crystal.Refresh_DATA();
+            PlayerPrefs.SetInt("points", PlayerPrefs.GetInt("points") + count_points);
+            user_points.Refresh_DATA();
             id_cards_to_points.Clear();
         }
         else

@@ -55,7 +55,8 @@ namespace UnityEngine
         }
 
         /// <summary>Loads a scene at once: the old scene's objects go (but kept ones), the host builds
-        /// the new one, then Awake/OnEnable and Start run on its active components in creation order.</summary>
+        /// the new one, Awake/OnEnable run on its active components in creation order, then its first
+        /// frame (Start, Update, ...) runs.</summary>
         public static void LoadScene(string name)
         {
             pendingScene = null;
@@ -71,10 +72,14 @@ namespace UnityEngine
             Print(built ? "loaded scene " + name : "loaded scene " + name + " (empty: the player cannot build it yet)");
             foreach (var c in components.Skip(first).ToList())
                 if (!c.awoken && !c.destroyed && c.gameObject.activeInHierarchy) Wake(c);
-            RunStarts();
+            Frame(false);
         }
 
-        internal static void RequestLoad(string name) => pendingScene = name;
+        internal static void RequestLoad(string name)
+        {
+            if (string.IsNullOrEmpty(name)) Fail(new System.ArgumentException("Cannot load scene: invalid scene name (empty)"));
+            else pendingScene = name;
+        }
 
         /// <summary>What the engine does between a host's click and the next frame: end-of-frame
         /// destroys and a requested scene load.</summary>
@@ -90,13 +95,17 @@ namespace UnityEngine
             for (int i = 0; i < n && !QuitRequested; i++) Step();
         }
 
-        public static void Step()
+        /// <summary>Runs one frame, FrameTime later than the last.</summary>
+        public static void Step() => Frame(true);
+
+        /// <summary>One frame; the frame of a scene load runs at the load's time.</summary>
+        static void Frame(bool advance)
         {
             inFrame++;
             try
             {
                 frame++;
-                time += FrameTime * Time.timeScale;
+                if (advance) time += FrameTime * Time.timeScale;
                 RunStarts();
                 Call("FixedUpdate");
                 Call("Update");
