@@ -120,7 +120,7 @@ namespace UnityEngine
         public string lastTrigger, state;
         public void SetTrigger(string name) => lastTrigger = name;
         public void CrossFade(string stateName, float transitionDuration) => state = stateName;
-        public override string Describe() => "Animator state " + state + " trigger " + lastTrigger;
+        public override string Describe() => "Animator" + (state == null ? "" : " state " + state) + (lastTrigger == null ? "" : " trigger " + lastTrigger);
     }
 
     public class Animation : Behaviour

@@ -44,3 +44,44 @@ public static class Host
     public static string Text(string path) => Find(path).GetComponent<Text>().text;
     public static string Scene => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name;
 }
+
+/// <summary>The game table, driven as the player drives it.</summary>
+public static class Table
+{
+    public const string Canvas = "CanvasCards";
+
+    /// <summary>A game with fresh progress plus the given cards owned.</summary>
+    public static void Start(params int[] owned)
+    {
+        Host.Fresh("Scene_CardModeExport");
+        foreach (var id in owned) PlayerPrefs.SetInt("cards" + id, 1);
+        Host.Restart("Scene_CardModeExport");
+    }
+
+    public static CategoryController Category(int group) =>
+        Host.Find(Canvas + "/Categories/Category" + group).GetComponent<CategoryController>();
+
+    /// <summary>Browses the card's category to it and puts it on the table.</summary>
+    public static void Put(int id)
+    {
+        int group = Host.Find("DataCards").GetComponent<cardController>().cards[id].id_groups;
+        for (int i = 0; i < 40 && Category(group).CardSlot_INSTANCE.id_card != id; i++)
+            Host.Run("send " + Canvas + "/Categories/Category" + group + " chooseRight_BTN");
+        Host.Run("send " + Canvas + "/Categories/Category" + group + " activeCard_BTN");
+    }
+
+    public static CardsSlot_GO Place(int i) => Host.Find(Canvas + "/Table/Place" + i).GetComponent<CardsSlot_GO>();
+    public static int[] Ids => Enumerable.Range(0, 5).Select(i => Place(i).id_card).ToArray();
+    public static void Make() => Host.Run("send " + Canvas + " MakeCard_BTN");
+    public static void Take() => Host.Run("send " + Canvas + " TakeCard_BTN");
+    public static string Made => Host.Text(Canvas + "/MakeCard/CardName");
+    public static int Points => PlayerPrefs.GetInt("points");
+
+    /// <summary>Puts the cards down, combines them and collects every result.</summary>
+    public static void Combine(params int[] ids)
+    {
+        foreach (var id in ids) Put(id);
+        Make();
+        for (int i = 0; i < 5 && Host.Find(Canvas + "/MakeCard").activeSelf; i++) Take();
+    }
+}
