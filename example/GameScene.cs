@@ -97,11 +97,13 @@ public static partial class Scenes
         fly.target = table.transform;
         fly.speed = 2000;
 
+        var (hints, eyeHelp) = Album(data, cards);
         var goodEvil = Obj("PanelGoodEvil", canvas);
         var help = Obj("PanelHelp", canvas, false);
         var languages = Obj("languageForOneGO");
         var oneGo = languages.AddComponent<languageForOneGO>();
-        oneGo.textyHelp = Enumerable.Range(0, 15).Select(i => Obj("helpTXT" + i, i >= 10 && i <= 12 ? goodEvil : help)).ToArray();
+        oneGo.textyHelp = Enumerable.Range(0, 15).Select(i =>
+            Obj("helpTXT" + i, i >= 10 && i <= 12 ? goodEvil : i == 13 ? eyeHelp : i == 14 ? eyeHelp.transform.Find("Toggle").gameObject : help)).ToArray();
         foreach (var text in oneGo.textyHelp) text.AddComponent<Text>();
         foreach (var field in typeof(languageForOneGO).GetFields().Where(f => f.Name.StartsWith("list")))
             field.SetValue(oneGo, Slots(8));
@@ -117,14 +119,14 @@ public static partial class Scenes
         translate.cardToTranslate = data;
         translate.chaosTXT = Label("chaosTXT", exit.chaosPanel);
         translate.endTXT = Label("endTXT", exit.endPanel);
-        var hints = Obj("HintPanels");
-        translate.cantCreateTXT = Label("cantCreateTXT", hints);
-        translate.firstTipTXT = Label("firstTipTXT", hints);
-        translate.secondTipTXT = Label("secondTipTXT", hints);
-        translate.noCristalsTXT = Label("noCristalsTXT", hints);
+        translate.cantCreateTXT = hints.cantCreatePanel.transform.Find("cantCreateTXT").GetComponent<Text>();
+        translate.firstTipTXT = hints.firstTipPanel.transform.Find("firstTipTXT").GetComponent<Text>();
+        translate.secondTipTXT = hints.secondTipPanel.transform.Find("secondTipTXT").GetComponent<Text>();
+        translate.noCristalsTXT = hints.noCristalsPanel.transform.Find("noCristalsTXT").GetComponent<Text>();
 
         Obj("newControl").AddComponent<newControl>();
-        Obj("eyeSlots").AddComponent<eyeSlots>();
+        Obj("eyeSlots").AddComponent<eyeSlots>().textNrSlotsGO =
+            hints.GetComponent<all_cardSystem>().categoryCardSystem.SelectMany(c => c.cards).Select(t => t.transform.Find("TextSlotsToComb").gameObject).ToList();
         Obj("bckgGame").AddComponent<bckgGame>();
         Obj("ShowBannerAd").AddComponent<ShowBannerAd>();
     }

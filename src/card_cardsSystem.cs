@@ -38,12 +38,15 @@ public class card_cardsSystem : MonoBehaviour
 
     private void Awake()
     {
+        card_cardsSystem previous = instance;
         instance = this;
 
         // All lookups here use fixed scene paths and need those objects active at Awake, or Find
         // returns null and later calls throw.
         M_help_Main_INSTANCE = GameObject.Find("CanvasSlideController").GetComponent<M_help_Main>();
-        zoomGO = GameObject.Find("CanvasSlide/Data/zoomIco");
+        // The first tile hides the zoom icon below, so Find misses it for the next tiles: they
+        // take the reference of the tile awakened before them.
+        zoomGO = GameObject.Find("CanvasSlide/Data/zoomIco") ?? previous.zoomGO;
         zoomPanel = GameObject.Find("CanvasSlide/zoomPanel");
         iconZoom = GameObject.Find("CanvasSlide/zoomPanel/cardZoom/Icon");
         goodTXTzoom = GameObject.Find("CanvasSlide/zoomPanel/cardZoom/goodTXT");

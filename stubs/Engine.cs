@@ -85,6 +85,7 @@ namespace UnityEngine
         /// destroys and a requested scene load.</summary>
         public static void AfterCommand()
         {
+            PlayerPrefs.Save();
             FlushDestroy();
             if (pendingScene != null) LoadScene(pendingScene);
         }

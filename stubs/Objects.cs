@@ -164,21 +164,37 @@ namespace UnityEngine
         public static GameObject Find(string name)
         {
             var parts = name.Trim('/').Split('/');
-            foreach (var go in Hierarchy())
+            bool Matches(GameObject go)
             {
-                if (!go.activeInHierarchy || go.name != parts[parts.Length - 1]) continue;
+                if (go.name != parts[parts.Length - 1]) return false;
                 var t = go.transform;
                 int i = parts.Length - 2;
                 for (; i >= 0 && t.parent != null && t.parent.name == parts[i]; i--) t = t.parent;
-                if (i < 0 && (!name.StartsWith("/") || t.parent == null)) return go;
+                return i < 0 && (!name.StartsWith("/") || t.parent == null);
             }
+            GameObject Search(Transform t)
+            {
+                if (!t.gameObject.activeSelf) return null;
+                if (Matches(t.gameObject)) return t.gameObject;
+                foreach (var child in t.children)
+                    if (Search(child) is GameObject found) return found;
+                return null;
+            }
+            foreach (var root in Engine.objects)
+                if (root.transform.parent == null && Search(root.transform) is GameObject found) return found;
             return null;
         }
 
-        internal static IEnumerable<GameObject> Hierarchy()
+        internal static List<GameObject> Hierarchy()
         {
-            IEnumerable<GameObject> Walk(Transform t) => new[] { t.gameObject }.Concat(t.children.ToList().SelectMany(Walk));
-            return Engine.RootObjects.SelectMany(g => Walk(g.transform));
+            var all = new List<GameObject>();
+            void Walk(Transform t)
+            {
+                all.Add(t.gameObject);
+                foreach (var child in t.children) Walk(child);
+            }
+            foreach (var root in Engine.RootObjects) Walk(root.transform);
+            return all;
         }
 
         internal static GameObject Copy(GameObject source, Dictionary<Object, Object> map)

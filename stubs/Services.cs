@@ -17,12 +17,13 @@ namespace UnityEngine
     {
         static Dictionary<string, int> values;
         static string path;
+        static bool dirty;
 
         /// <summary>The file the keys are kept in (the stand-in's own setting); null keeps them in memory.</summary>
         public static string filePath
         {
             get => path;
-            set { path = value; values = null; }
+            set { path = value; values = null; dirty = false; }
         }
 
         static Dictionary<string, int> Values
@@ -43,15 +44,17 @@ namespace UnityEngine
 
         public static int GetInt(string key) => GetInt(key, 0);
         public static int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out var v) ? v : defaultValue;
-        public static void SetInt(string key, int value) { Values[key] = value; Save(); }
+        public static void SetInt(string key, int value) { Values[key] = value; dirty = true; }
         public static bool HasKey(string key) => Values.ContainsKey(key);
-        public static void DeleteKey(string key) { Values.Remove(key); Save(); }
-        public static void DeleteAll() { Values.Clear(); Save(); }
+        public static void DeleteKey(string key) { dirty |= Values.Remove(key); }
+        public static void DeleteAll() { Values.Clear(); dirty = true; }
         public static IEnumerable<KeyValuePair<string, int>> All => Values.OrderBy(p => p.Key, StringComparer.Ordinal).ToList();
 
+        /// <summary>Writes the keys to the file; the engine stand-in calls it after every frame and click.</summary>
         public static void Save()
         {
-            if (path == null) return;
+            if (path == null || !dirty) return;
+            dirty = false;
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             File.WriteAllLines(path, Values.Select(p => p.Key + "=" + p.Value.ToString(CultureInfo.InvariantCulture)));
         }
