@@ -21,6 +21,13 @@ public static partial class Scenes
             case "Scene_CardModeExport":
                 GameTable();
                 return true;
+            case "Scene_MenuCard":
+            case "MenuRecipt":
+                Menu();
+                return true;
+            case "recipt":
+                RecipeBook();
+                return true;
             case "Leaderboard-Landscape 1":
                 return true; // belongs to an outside leaderboard package: empty here
         }

@@ -194,6 +194,7 @@ public class menuRecipt : MonoBehaviour
 
     public void showRewardedAdAdMob()
     {
+        AppAdvisory.Ads.AdsManager.instance.ShowRewardedVideo(HandleOnRewarded);
     }
 
     /// <summary>

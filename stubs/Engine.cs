@@ -75,6 +75,16 @@ namespace UnityEngine
             Frame(false);
         }
 
+        /// <summary>Takes an object tree the host made out of the scene, as a prefab asset that
+        /// Instantiate copies: it gets no life cycle and no Find reaches it.</summary>
+        public static GameObject Prefab(GameObject go)
+        {
+            objects.Remove(go);
+            foreach (var c in go.components) components.Remove(c);
+            foreach (var child in go.transform.children) Prefab(child.gameObject);
+            return go;
+        }
+
         internal static void RequestLoad(string name)
         {
             if (string.IsNullOrEmpty(name)) Fail(new System.ArgumentException("Cannot load scene: invalid scene name (empty)"));

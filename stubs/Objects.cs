@@ -68,6 +68,7 @@ namespace UnityEngine
             var source = original is Component c ? c.gameObject : (GameObject)(Object)original;
             var map = new Dictionary<Object, Object>();
             var copy = GameObject.Copy(source, map);
+            copy.name = source.name + "(Clone)";
             if (parent != null) copy.transform.SetParent(parent, false);
             foreach (var comp in map.Values.OfType<Component>().Where(x => !(x is Transform))) Remap(comp, map);
             if (!Engine.building && copy.activeInHierarchy) Engine.Activated(copy);
