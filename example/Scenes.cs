@@ -28,6 +28,9 @@ public static partial class Scenes
             case "recipt":
                 RecipeBook();
                 return true;
+            case "AlbumVR":
+                EagleFlight();
+                return true;
             case "Leaderboard-Landscape 1":
                 return true; // belongs to an outside leaderboard package: empty here
         }

@@ -1,6 +1,6 @@
 /*
- * Sets moveOn when enabled; on entering a Target-tagged trigger it clears moveOn and cross-fades
- * the Animator to Attack over 0.3 seconds.
+ * Sets moveOn when enabled and walks toward target at speed while moveOn; on entering a
+ * Target-tagged trigger it clears moveOn and cross-fades the Animator to Attack over 0.3 seconds.
  */
 using UnityEngine;
 
@@ -12,6 +12,11 @@ public class Magic_WalkTarget : MonoBehaviour
 
 	private void OnEnable(){
 		moveOn = true;
+	}
+	void Update(){
+		if(moveOn){
+			transform.position = Vector3.MoveTowards(transform.position, target.position, speed * Time.deltaTime);
+		}
 	}
 	void OnTriggerEnter(Collider other)
 	{

@@ -1,7 +1,8 @@
 /*
  * Animates the flying bird and ends its flight at the crocodile. changeAnim maps 0, 1 and 2 to
  * glide, fly and falling, and ignores other values. Entering the trigger named pointEnd makes the
- * crocodile bite and stops the camera following. The static speed is written by pointMove.
+ * crocodile bite and stops the camera following. Each frame the bird flies toward target at the
+ * static speed, which pointMove writes.
  */
 using System.Collections;
 using System.Collections.Generic;
@@ -18,6 +19,11 @@ public class birdMove : MonoBehaviour {
     private void Awake()
     {
         instance = this;
+    }
+
+    void Update()
+    {
+        transform.position = Vector3.MoveTowards(transform.position, target.position, speed * Time.deltaTime);
     }
 
     public void changeAnim(int nrAnim)

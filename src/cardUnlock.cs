@@ -8,7 +8,13 @@ public class cardUnlock : MonoBehaviour
 
     public void Test_BTN()
     {
-
+        foreach (slotChecked card in cardToUnblock)
+        {
+            if (card.isActive)
+            {
+                PlayerPrefs.SetInt("cards" + card.id_card, 1);
+            }
+        }
     }
 }
 [System.Serializable]

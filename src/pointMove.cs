@@ -2,8 +2,8 @@
  * Scripts the bird's flight as a chain of waypoints. Each trigger entry moves target to the next
  * waypoint and, at chosen point numbers, changes the bird's animation, its speed, this class's
  * speed, animal sounds, music and the visible landmarks. Point numbers with no case keep the
- * previous animation and speeds. Both speeds are static, so every pointMove and birdMove instance
- * sees the latest values.
+ * previous animation and speeds. Each frame it moves toward target at speed. Both speeds are
+ * static, so every pointMove and birdMove instance sees the latest values.
  */
 using UnityEngine;
 
@@ -31,6 +31,10 @@ public class pointMove : MonoBehaviour {
         }
 
 	}
+	void Update () {
+		transform.position = Vector3.MoveTowards(transform.position, target.position, speed * Time.deltaTime);
+	}
+
 	private void OnTriggerEnter(Collider other)
     {
 

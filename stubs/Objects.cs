@@ -236,7 +236,7 @@ namespace UnityEngine
         public T GetComponent<T>() => gameObject.GetComponent<T>();
 
         /// <summary>What the component shows, for the player's show command.</summary>
-        public virtual string Describe() => GetType().Name;
+        public virtual string Describe() => GetType().Name + (this is Behaviour b && !b.enabled ? " disabled" : "");
 
         internal Component Clone()
         {

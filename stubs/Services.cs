@@ -112,7 +112,9 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public bool mute;
+        public bool playOnAwake;
         public bool isPlaying { get; private set; }
+        void Awake() { if (playOnAwake) Play(); }
         public void Play() => isPlaying = true;
         public void Stop() => isPlaying = false;
         public override string Describe() => "AudioSource " + (isPlaying ? "playing" : "stopped") + (mute ? " muted" : "");

@@ -79,6 +79,6 @@ public class RecipeBookTests
         Choose(0);
         Assert.Equal("Na początku był Chaos.", Host.Text("Canvas/PanelCombo/nameTXTtoComb/TextChaos"));
         Assert.Equal("CHAOS", Host.Text("Canvas/PanelCombo/nameTXTtoComb"));
-        Assert.False(Host.Find(Slots).transform.Cast<Transform>().Any(t => t.gameObject.activeSelf));
+        Assert.DoesNotContain(Host.Find(Slots).transform.Cast<Transform>(), t => t.gameObject.activeSelf);
     }
 }
