@@ -32,6 +32,7 @@ namespace UnityEngine
         internal static double time;
         internal static long frame;
         static int inFrame;
+        internal static bool loadFrame;
 
         public static IEnumerable<GameObject> RootObjects => objects.Where(o => o.transform.parent == null).ToList();
 
@@ -113,6 +114,7 @@ namespace UnityEngine
         static void Frame(bool advance)
         {
             inFrame++;
+            loadFrame = !advance;
             try
             {
                 frame++;
@@ -130,7 +132,7 @@ namespace UnityEngine
                 Call("LateUpdate");
                 foreach (var r in routines.Where(r => r.kind == 2).ToList()) Resume(r);
             }
-            finally { inFrame--; }
+            finally { inFrame--; loadFrame = false; }
             AfterCommand();
         }
 

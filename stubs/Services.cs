@@ -63,7 +63,8 @@ namespace UnityEngine
     public static class Time
     {
         public static float timeScale = 1;
-        public static float deltaTime => Engine.FrameTime * timeScale;
+        /// <summary>The frame's step; 0 in the frame of a scene load, which runs at the load's time.</summary>
+        public static float deltaTime => Engine.loadFrame ? 0 : Engine.FrameTime * timeScale;
         public static float time => (float)Engine.time;
     }
 
