@@ -127,8 +127,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        static System.Random generator = new System.Random();
-        public static void InitState(int seed) => generator = new System.Random(seed);
+        static readonly System.Random generator = new System.Random();
         /// <summary>An int from min to max, max excluded.</summary>
         public static int Range(int min, int max) => max <= min ? min : generator.Next(min, max);
         /// <summary>A float from min to max, both included.</summary>

@@ -65,7 +65,6 @@ namespace UnityEngine
         public static float timeScale = 1;
         /// <summary>The frame's step; 0 in the frame of a scene load, which runs at the load's time.</summary>
         public static float deltaTime => Engine.loadFrame ? 0 : Engine.FrameTime * timeScale;
-        public static float time => (float)Engine.time;
     }
 
     public static class Debug
