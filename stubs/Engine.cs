@@ -31,7 +31,6 @@ namespace UnityEngine
         internal static string pendingScene;
         internal static double time;
         internal static long frame;
-        static int inFrame;
         internal static bool loadFrame;
 
         public static IEnumerable<GameObject> RootObjects => objects.Where(o => o.transform.parent == null).ToList();
@@ -113,7 +112,6 @@ namespace UnityEngine
         /// <summary>One frame; the frame of a scene load runs at the load's time.</summary>
         static void Frame(bool advance)
         {
-            inFrame++;
             loadFrame = !advance;
             try
             {
@@ -132,7 +130,7 @@ namespace UnityEngine
                 Call("LateUpdate");
                 foreach (var r in routines.Where(r => r.kind == 2).ToList()) Resume(r);
             }
-            finally { inFrame--; loadFrame = false; }
+            finally { loadFrame = false; }
             AfterCommand();
         }
 
