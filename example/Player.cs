@@ -74,15 +74,12 @@ public static class Player
                 index = int.Parse(part.Substring(open + 1, part.Length - open - 2));
             }
             var among = found == null ? Engine.RootObjects.ToList() : found.transform.Cast<Transform>().Select(t => t.gameObject).ToList();
-            if (found == null && among.All(g => g.name != name)) among = Engine.RootObjects.SelectMany(All).ToList();
+            if (found == null && among.All(g => g.name != name)) among = Engine.Hierarchy();
             found = among.Where(g => g.name == name).Skip(index).FirstOrDefault();
             if (found == null) return null;
         }
         return found;
     }
-
-    static System.Collections.Generic.IEnumerable<GameObject> All(GameObject go) =>
-        new[] { go }.Concat(go.transform.Cast<Transform>().SelectMany(t => All(t.gameObject)));
 
     static GameObject Need(string path) => Find(path) ?? throw new ArgumentException("no object " + path);
 

@@ -35,6 +35,19 @@ namespace UnityEngine
 
         public static IEnumerable<GameObject> RootObjects => objects.Where(o => o.transform.parent == null).ToList();
 
+        /// <summary>Every object of the scene, inactive ones included, parents before children.</summary>
+        public static List<GameObject> Hierarchy()
+        {
+            var all = new List<GameObject>();
+            void Walk(Transform t)
+            {
+                all.Add(t.gameObject);
+                foreach (var child in t.children) Walk(child);
+            }
+            foreach (var root in RootObjects) Walk(root.transform);
+            return all;
+        }
+
         public static void Print(string line) => Output?.Invoke(line);
 
         internal static void Fail(Exception e)
@@ -259,10 +272,7 @@ namespace UnityEngine
         public double wakeAt;
     }
 
-    public sealed class Coroutine
-    {
-        internal Routine routine;
-    }
+    public sealed class Coroutine { }
 
     public class WaitForSeconds
     {

@@ -45,7 +45,7 @@ namespace UnityEngine
         public static Object[] FindObjectsOfType(Type type)
         {
             var found = new List<Object>();
-            foreach (var go in GameObject.Hierarchy().Where(g => g.activeInHierarchy))
+            foreach (var go in Engine.Hierarchy().Where(g => g.activeInHierarchy))
             {
                 if (type.IsInstanceOfType(go)) found.Add(go);
                 found.AddRange(go.components.Where(c => type.IsInstanceOfType(c)));
@@ -55,19 +55,12 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            var copy = Instantiate(original, null);
-            var t = copy is Component c ? c.transform : (copy as GameObject)?.transform;
-            if (t != null) { t.position = position; t.rotation = rotation; }
-            return copy;
-        }
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
             var source = original is Component c ? c.gameObject : (GameObject)(Object)original;
             var map = new Dictionary<Object, Object>();
             var copy = GameObject.Copy(source, map);
             copy.name = source.name + "(Clone)";
-            if (parent != null) copy.transform.SetParent(parent, false);
+            copy.transform.position = position;
+            copy.transform.rotation = rotation;
             foreach (var comp in map.Values.OfType<Component>().Where(x => !(x is Transform))) Remap(comp, map);
             if (!Engine.building && copy.activeInHierarchy) Engine.Activated(copy);
             return (T)map[original];
@@ -80,7 +73,7 @@ namespace UnityEngine
                 {
                     var v = f.GetValue(comp);
                     if (v is Object o && map.TryGetValue(o, out var m)) f.SetValue(comp, m);
-                    else if (v is Array a && !(v is string))
+                    else if (v is Array a)
                     {
                         var n = (Array)a.Clone();
                         for (int i = 0; i < n.Length; i++)
@@ -182,18 +175,6 @@ namespace UnityEngine
             return null;
         }
 
-        internal static List<GameObject> Hierarchy()
-        {
-            var all = new List<GameObject>();
-            void Walk(Transform t)
-            {
-                all.Add(t.gameObject);
-                foreach (var child in t.children) Walk(child);
-            }
-            foreach (var root in Engine.RootObjects) Walk(root.transform);
-            return all;
-        }
-
         internal static GameObject Copy(GameObject source, Dictionary<Object, Object> map)
         {
             var copy = new GameObject(source.name) { tag = source.tag, active = source.active };
@@ -272,8 +253,7 @@ namespace UnityEngine
     {
         public Coroutine StartCoroutine(IEnumerator routine)
         {
-            var r = Engine.Start(this, routine, null);
-            return r == null ? null : new Coroutine { routine = r };
+            return Engine.Start(this, routine, null) == null ? null : new Coroutine();
         }
 
         public Coroutine StartCoroutine(string methodName)
@@ -284,8 +264,7 @@ namespace UnityEngine
                 Engine.Fail(new MissingMethodException("Coroutine '" + methodName + "' couldn't be started!"));
                 return null;
             }
-            var r = Engine.Start(this, (IEnumerator)mi.Invoke(this, null), methodName);
-            return r == null ? null : new Coroutine { routine = r };
+            return Engine.Start(this, (IEnumerator)mi.Invoke(this, null), methodName) == null ? null : new Coroutine();
         }
 
         public void StopCoroutine(string methodName) => Engine.routines.RemoveAll(r => r.owner == this && r.name == methodName);
