@@ -49,6 +49,7 @@ public class CardsController : MonoBehaviour
         instance = this;
         if (SceneManager.GetActiveScene().name == "Scene_CardModeExport")
         {
+            data_character.active_BTN = true;
             nrSlotsOpen = 2;
             if (!PlayerPrefs.HasKey("arrowAll"))
             {
@@ -240,7 +241,7 @@ public class CardsController : MonoBehaviour
 				PlayerPrefs.SetInt("nrFoundCards", nrFoundCards);
             }
         }
-        if (PlayerPrefs.GetInt("nrFoundCards") == 133 && PlayerPrefs.GetInt("checkEnd") == 0)
+        if (PlayerPrefs.GetInt("nrFoundCards") >= 133 && PlayerPrefs.GetInt("checkEnd") == 0)
         {
             SoundManager.instance.soundsA[37].Play();
             toMenu.instance.endPanel.SetActive(true);
@@ -315,12 +316,12 @@ public class CardsController : MonoBehaviour
             user_crystal.Refresh_DATA();
             PlayerPrefs.SetInt("points", PlayerPrefs.GetInt("points") + count_points);
             user_points.Refresh_DATA();
-            id_cards_to_points.Clear();
         }
         else
         {
             combo = 1;
         }
+        id_cards_to_points.Clear();
     }
     int find_iconWin(int id_card)
     {

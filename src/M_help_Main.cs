@@ -71,8 +71,10 @@ public class M_help_Main : MonoBehaviour
         }
     }
 
+    /// <summary>Resets the album as a category opens: white frames and no hint panel showing.</summary>
     public void White_Frame()
     {
+        ShowPanel(null);
         foreach (category_cardSystem category in all_cardSystem.instance.categoryCardSystem)
         {
             foreach (GameObject tile in category.cards)
@@ -87,16 +89,14 @@ public class M_help_Main : MonoBehaviour
         foreach (GameObject tile in all_cardSystem.instance.categoryCardSystem[all_cardSystem.id_category].cards)
         {
             card_cardsSystem card = tile.GetComponent<card_cardsSystem>();
-            CombinationCards recipe = Recipe(card.id_card_M_HELP);
-            card.create_step = 2;
-            if (recipe != null)
+            // A card can be made when any of its recipes has every card owned.
+            card.create_step = 1;
+            foreach (CombinationCards recipe in CardsController.instance.combinationCards)
             {
-                foreach (int ingredient in recipe.id_icons)
+                if (recipe.iconWin == card.id_card_M_HELP
+                    && System.Array.TrueForAll(recipe.id_icons, ingredient => ingredient < 0 || PlayerPrefs.GetInt("cards" + ingredient) == 1))
                 {
-                    if (ingredient > -1 && PlayerPrefs.GetInt("cards" + ingredient) == 0)
-                    {
-                        card.create_step = 1;
-                    }
+                    card.create_step = 2;
                 }
             }
             card.Change_Color();

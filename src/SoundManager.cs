@@ -45,9 +45,8 @@ public class SoundManager : MonoBehaviour {
 				}
 			}
 			if (SceneManager.GetActiveScene ().name != "Scene_MenuCard") {
-				// Outside the menu the first 42 entries are muted and empty slots are skipped, so
-				// soundsA must hold at least 42 elements or the indexing throws.
-				for (int i = 0; i < 42; i++) {//ilość lektorów
+				// Outside the menu every entry is muted and empty slots are skipped.
+				for (int i = 0; i < soundsA.Length; i++) {//ilość lektorów
 					if (soundsA [i] != null) {
 						soundsA [i].mute = true;
 					}

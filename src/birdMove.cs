@@ -1,7 +1,7 @@
 /*
  * Animates the flying bird and ends its flight at the crocodile. changeAnim maps 0, 1 and 2 to
  * glide, fly and falling, and ignores other values. Entering the trigger named pointEnd makes the
- * crocodile bite and stops the camera following. Each frame the bird flies toward target at the
+ * crocodile bite, then idle again, and stops the camera following. Each frame the bird flies toward target at the
  * static speed, which pointMove writes.
  */
 using System.Collections;
@@ -48,12 +48,13 @@ public class birdMove : MonoBehaviour {
         {
             croco.GetComponent<Animation>().Play("biteHigh");
             cameraTarget.GetComponent<FollowTarget>().enabled = false;
+            StartCoroutine(crocoWait());
         }
 
     }
 
     /// <summary>
-    /// Returns the crocodile to idle 0.6 seconds after it is started as a coroutine.
+    /// Returns the crocodile to idle 0.6 seconds after the bite.
     /// </summary>
     public IEnumerator crocoWait()
     {

@@ -194,7 +194,13 @@ public class menuRecipt : MonoBehaviour
 
     public void showRewardedAdAdMob()
     {
-        AppAdvisory.Ads.AdsManager.instance.ShowRewardedVideo(HandleOnRewarded);
+        AppAdvisory.Ads.AdsManager.instance.ShowRewardedVideo(success =>
+        {
+            if (success)
+            {
+                HandleOnRewarded("reward", 1);
+            }
+        });
     }
 
     /// <summary>

@@ -28,6 +28,9 @@ public class pointMove : MonoBehaviour {
         counterPoints = 0;
         if (gameObject.name == "pointLook") {
             target = wayPoints[0];
+            // The flight starts at the usual speeds (see point 17).
+            birdMove.speed = 65;
+            speed = 80;
         }
 
 	}

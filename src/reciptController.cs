@@ -326,11 +326,11 @@ public class reciptController : MonoBehaviour
     }
 
     /// <summary>
-    /// Sets the destination first, so the loading scene opens "MenuRecipt" after its wait.
+    /// Sets the destination first, so the loading scene opens "Scene_MenuCard" after its wait.
     /// </summary>
     public void toMenuBTN()
     {
-        dataLoading.loadSceneName = "MenuRecipt";
+        dataLoading.loadSceneName = "Scene_MenuCard";
         SceneManager.LoadScene("loadingRecipt");
 
     }

@@ -44,6 +44,7 @@ public class spiderMove : MonoBehaviour {
     {
         if (!moveButter)
         {
+            moveButter = true;
             gameObject.GetComponent<Animator>().CrossFade("Fly_Idle.anim", 0.3f);
             StartCoroutine("counterSpeed");
         }

@@ -26,11 +26,11 @@ namespace AppAdvisory.Ads
 
         public void ShowInterstitial() => Engine.Print("ad: show interstitial");
 
-        /// <summary>Calls rewarded with the reward's name and amount when the video has been watched.</summary>
-        public void ShowRewardedVideo(Action<string, int> rewarded)
+        /// <summary>Calls success with true: the video counts as watched.</summary>
+        public void ShowRewardedVideo(Action<bool> success)
         {
             Engine.Print("ad: show rewarded video");
-            rewarded("reward", 1);
+            success(true);
         }
     }
 }

@@ -5,7 +5,7 @@ using Xunit;
 
 public class AlbumTests
 {
-    const int CHAOS = 0, BIG_BANG = 1, STARS = 2, SUN = 3, ASTEROID = 4, PLANET = 5, MAGIC = 12;
+    const int CHAOS = 0, BIG_BANG = 1, STARS = 2, SUN = 3, ASTEROID = 4, PLANET = 5, FIRE = 9, MAGIC = 12;
 
     static string Tile(int category, int k) => "CanvasSlide/Album/Category" + category + "/Tile" + k;
     static void Open(int category) => Host.Run("send CanvasSlideController OnPanel " + category);
@@ -44,6 +44,16 @@ public class AlbumTests
         Host.Run("send CanvasSlideController Exit_BTN");
         Open(0);
         Assert.Equal(Colors[0], Frame(STARS));
+    }
+
+    [Fact]
+    public void A_card_with_two_recipes_can_be_made_by_either()
+    {
+        Table.Start(BIG_BANG, ASTEROID, PLANET, FIRE);  // not AIR: METEOR is made of ASTEROID + AIR or ASTEROID + FIRE
+        Open(0);
+        Assert.Equal(Colors[0], Frame(8));          // tile 8 of category 0 is METEOR
+        Click(0, 8);
+        Assert.True(Active("CanvasSlide/firstTipPanel"));
     }
 
     [Fact]
@@ -102,6 +112,9 @@ public class AlbumTests
         Assert.True(Active("CanvasSlide/noCristalsPanel"));
         Assert.Equal("Not enough crystals.", Host.Text("CanvasSlide/noCristalsPanel/noCristalsTXT"));
         Assert.Equal((2, 0), (PlayerPrefs.GetInt("crystal"), PlayerPrefs.GetInt("cardsHelp1")));
+        Host.Run("send CanvasSlideController Exit_BTN");
+        Open(5);
+        Assert.False(Active("CanvasSlide/noCristalsPanel"));
     }
 
     [Fact]

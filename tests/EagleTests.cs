@@ -16,6 +16,10 @@ public class EagleTests
         Host.Fresh("AlbumVR");
         Assert.True(Playing("africanMelody"));
         Assert.False(Host.Find("pyramid").activeSelf || Host.Find("castle").activeSelf);
+        var eagle = At("eagle");
+        Host.Wait(0.3f);
+        Assert.Equal(16, (At("pointLook") - At("wayPoints/point0")).magnitude, 2);
+        Assert.Equal(19.5, (At("eagle") - eagle).magnitude, 2);
         for (int i = 1; i <= 5; i++) Point(i);
         Assert.Equal((100f, 120f, "fallingOK"), (birdMove.speed, pointMove.speed, Clip("eagle")));
         float look = (At("pointLook") - At("wayPoints/point5")).magnitude;
@@ -51,11 +55,9 @@ public class EagleTests
         Assert.Equal("biteHigh", Clip("crocodile"));
         Assert.False(Host.Find("camera").GetComponent<FollowTarget>().enabled);
         var camera = At("camera");
-        Host.Wait(1);
+        Host.Wait(0.58f);
         Assert.Equal(camera, At("camera"));
         Assert.NotEqual(camera, At("eagle") + new Vector3(0, 5, -15));
-        Host.Run("send eagle crocoWait");
-        Host.Wait(0.58f);
         Assert.Equal("biteHigh", Clip("crocodile"));
         Host.Wait(0.02f);
         Assert.Equal("idleStand", Clip("crocodile"));

@@ -143,6 +143,17 @@ public class GameTableTests
     }
 
     [Fact]
+    public void A_hinted_card_that_scores_nothing_is_not_scored_again()
+    {
+        Table.Start();
+        PlayerPrefs.SetInt("cardsHelp" + BIG_BANG, 1);
+        Table.Combine(CHAOS);                       // 1 card * 2 - 3 = -1: nothing awarded
+        Assert.Equal(0, Table.Points);
+        Table.Combine(BIG_BANG);                    // STARS and ASTEROID, 2 each
+        Assert.Equal(4, Table.Points);
+    }
+
+    [Fact]
     public void Several_results_of_one_table_are_paged_then_scored_together()
     {
         Table.Start(PLANET);
@@ -163,10 +174,10 @@ public class GameTableTests
     }
 
     [Fact]
-    public void The_end_panel_shows_once_when_the_133rd_card_is_found()
+    public void The_end_panel_shows_once_when_133_or_more_cards_are_found()
     {
-        Table.Start(Enumerable.Range(2, 180).Where(i => i < 100 || i > 148).ToArray());
-        Table.Combine(CHAOS);
+        Table.Start(Enumerable.Range(1, 181).Where(i => i != STARS && i != ASTEROID && (i < 100 || i > 147)).ToArray());
+        Table.Combine(BIG_BANG);                    // 132 owned, two new: 134
         Assert.True(Active("toMenu/EndPanel"));
         Assert.True(Host.Find("SoundManager/Sound37").GetComponent<AudioSource>().isPlaying);
         Assert.Equal(1, PlayerPrefs.GetInt("checkEnd"));
@@ -209,10 +220,15 @@ public class GameTableTests
         Host.Run("send toMenu vrMode");
         Assert.Equal("AlbumVR", Host.Scene);
         Host.Restart("Scene_CardModeExport");
+        Table.Put(CHAOS);
+        Table.Make();                               // leaves while the made card is shown
         Host.Run("send toMenu goToMenu");
         Assert.Equal("loadingMenu", Host.Scene);
         Host.Wait(6);
         Assert.Equal("Scene_MenuCard", Host.Scene);
+        Host.Run("send goToGame toGame");
+        Table.Put(CHAOS);
+        Assert.Equal(CHAOS, Table.Ids[0]);
     }
 
     [Fact]

@@ -72,8 +72,7 @@ public class MenuTests
         Assert.True(Sound("Melody").mute && Sound("SoundManager/Sound0").mute && Active("Canvas/offMusic") && Active("Canvas/offSound"));
         Host.Run("send goToGame toGame");
         Assert.True(Sound("Melody").mute);
-        Assert.True(Sound("SoundManager/Sound41").mute);
-        Assert.False(Sound("SoundManager/Sound42").mute);
+        Assert.True(Sound("SoundManager/Sound42").mute);
         Host.Restart("Scene_MenuCard");
         Assert.True(Sound("Melody").mute && Sound("SoundManager/Sound0").mute && Active("Canvas/offMusic") && Active("Canvas/offSound"));
         Host.Run("send SoundManager muzykaOnOff");

@@ -54,7 +54,9 @@ public class RecipeBookTests
         Host.Run("send reciptController toMenuBTN");
         Assert.Equal("loadingRecipt", Host.Scene);
         Host.Wait(6);
-        Assert.Equal("MenuRecipt", Host.Scene);
+        Assert.Equal("Scene_MenuCard", Host.Scene);
+        Host.Run("send SoundManager muzykaOnOff");
+        Assert.Empty(Engine.Errors);
     }
 
     [Fact]

@@ -110,7 +110,7 @@ public class SceneScriptTests
     }
 
     [Fact]
-    public void J27_the_spider_flips_at_each_cube_the_snail_looks_and_the_butterfly_speeds_up_to_20()
+    public void J27_the_spider_flips_at_each_cube_the_snail_looks_and_the_butterfly_speeds_up_once_to_20()
     {
         Custom(() =>
         {
@@ -142,6 +142,7 @@ public class SceneScriptTests
 
         var butterfly = Find("Butterfly_24").GetComponent<spiderMove>();
         Run("send Butterfly_24 moveButterfly");
+        Run("send Butterfly_24 moveButterfly");     // a second tap starts no second speed-up
         Assert.Equal("Fly_Idle.anim", State("Butterfly_24"));
         Wait(0.5f);
         Assert.Equal(1, butterfly.speed);
