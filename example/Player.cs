@@ -1,14 +1,16 @@
 // The player: starts a scene through the engine stand-in and reads commands from standard input.
 //   send PATH METHOD [ARG]   deliver a click, pointer or trigger message (SendMessage)
 //   toggle PATH              flip a Toggle, as a click on it does
+//   pointer X Y              put the pointer at screen position X, Y
 //   wait SECONDS             run frames for that long
 //   show PATH                print the object's active state and what its components show
 //   tree [PATH]              list the active objects with their components
 //   prefs [KEY]              print PlayerPrefs
-//   scene                    print the active scene
+//   scene                    print the active scene and its skybox
 //   quit
 // A path is a chain of names separated by '/', from a root object (or from the first object of that
-// name); NAME[i] picks the i-th child of that name.
+// name); NAME[i] picks the i-th child of that name. As in the engine, a frame passes after each send
+// and toggle.
 using System;
 using System.Globalization;
 using System.IO;
@@ -43,8 +45,12 @@ public static class Player
             case "toggle":
                 var toggle = Need(rest).GetComponent<Toggle>() ?? throw new ArgumentException(rest + " has no Toggle");
                 toggle.isOn = !toggle.isOn;
-                Engine.AfterCommand();
+                Engine.Step();
                 Engine.Print(rest + ": Toggle " + (toggle.isOn ? "on" : "off"));
+                break;
+            case "pointer":
+                var xy = rest.Split(' ').Select(n => float.Parse(n, CultureInfo.InvariantCulture)).ToArray();
+                Input.mousePosition = new Vector3(xy[0], xy[1], 0);
                 break;
             case "wait": Engine.RunFor(float.Parse(rest, CultureInfo.InvariantCulture)); break;
             case "show": Show(Need(rest)); break;
@@ -54,9 +60,12 @@ public static class Player
             case "prefs":
                 foreach (var p in PlayerPrefs.All.Where(p => rest == "" || p.Key == rest)) Engine.Print(p.Key + " = " + p.Value);
                 break;
-            case "scene": Engine.Print("scene " + UnityEngine.SceneManagement.SceneManager.GetActiveScene().name); break;
+            case "scene":
+                Engine.Print("scene " + UnityEngine.SceneManagement.SceneManager.GetActiveScene().name
+                    + (RenderSettings.skybox != null ? ", skybox " + RenderSettings.skybox.name : ""));
+                break;
             case "quit": Engine.QuitRequested = true; break;
-            default: Engine.Print("commands: send PATH METHOD [ARG], toggle PATH, wait SECONDS, show PATH, tree [PATH], prefs [KEY], scene, quit"); break;
+            default: Engine.Print("commands: send PATH METHOD [ARG], toggle PATH, pointer X Y, wait SECONDS, show PATH, tree [PATH], prefs [KEY], scene, quit"); break;
         }
     }
 
@@ -99,7 +108,7 @@ public static class Player
         }
         if (!go.activeInHierarchy) Engine.Print(words[0] + " is inactive: a click cannot reach it");
         else go.SendMessage(words[1], arg);
-        Engine.AfterCommand();
+        Engine.Step();
     }
 
     static object Convert(string text, Type type)

@@ -31,6 +31,21 @@ public static partial class Scenes
             case "AlbumVR":
                 EagleFlight();
                 return true;
+            case "Cosmos":
+                Cosmos();
+                return true;
+            case "SpaceIntro":
+                SpaceIntro();
+                return true;
+            case "Creatures":
+                Creatures();
+                return true;
+            case "MagicFight":
+                MagicFight();
+                return true;
+            case "Scenery":
+                Scenery();
+                return true;
             case "Leaderboard-Landscape 1":
                 return true; // belongs to an outside leaderboard package: empty here
         }

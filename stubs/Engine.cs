@@ -104,9 +104,9 @@ namespace UnityEngine
             else pendingScene = name;
         }
 
-        /// <summary>What the engine does between a host's click and the next frame: end-of-frame
-        /// destroys and a requested scene load.</summary>
-        public static void AfterCommand()
+        /// <summary>What the engine does at the end of a frame: saves, end-of-frame destroys and a
+        /// requested scene load.</summary>
+        static void EndOfFrame()
         {
             PlayerPrefs.Save();
             FlushDestroy();
@@ -144,7 +144,7 @@ namespace UnityEngine
                 foreach (var r in routines.Where(r => r.kind == 2).ToList()) Resume(r);
             }
             finally { loadFrame = false; }
-            AfterCommand();
+            EndOfFrame();
         }
 
         static void RunStarts()

@@ -55,7 +55,7 @@ public class EagleTests
         Assert.Equal("biteHigh", Clip("crocodile"));
         Assert.False(Host.Find("camera").GetComponent<FollowTarget>().enabled);
         var camera = At("camera");
-        Host.Wait(0.58f);
+        Host.Wait(0.56f);
         Assert.Equal(camera, At("camera"));
         Assert.NotEqual(camera, At("eagle") + new Vector3(0, 5, -15));
         Assert.Equal("biteHigh", Clip("crocodile"));

@@ -38,10 +38,8 @@ public class GameTableTests
         Host.Run("send CanvasCards/Categories/Category0 chooseLeft_BTN");
         Assert.Equal(STARS, category.CardSlot_INSTANCE.id_card);
         Host.Run("send CanvasCards/Categories/Category0 chooseRight_BTN");
-        Host.Wait(0.02f);
         Assert.Equal(CHAOS, category.CardSlot_INSTANCE.id_card);
         Host.Run("send CanvasCards/Categories/Category0 chooseRight_BTN");
-        Host.Wait(0.02f);
         Assert.Equal("BIG BANG", Host.Text("CanvasCards/Categories/Category0/CardName"));
     }
 

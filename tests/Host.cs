@@ -38,23 +38,6 @@ public static class Host
         Engine.LoadScene(scene);
     }
 
-    /// <summary>Fresh progress and a scene that the test builds itself.</summary>
-    public static void Custom(System.Action build)
-    {
-        Fresh("Leaderboard-Landscape 1");
-        Engine.SceneBuilder = name => { build(); return true; };
-        Engine.LoadScene("test");
-        Engine.SceneBuilder = Scenes.Build;
-    }
-
-    public static GameObject Make(string name, GameObject parent = null, bool active = true)
-    {
-        var go = new GameObject(name);
-        if (parent != null) go.transform.SetParent(parent.transform, false);
-        go.SetActive(active);
-        return go;
-    }
-
     public static void Run(string command) => Player.Run(command);
     public static void Wait(float seconds) => Engine.RunFor(seconds);
     public static GameObject Find(string path) => Player.Find(path);

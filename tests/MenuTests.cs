@@ -40,7 +40,7 @@ public class MenuTests
         Assert.Equal(new[] { 0, 4 }, Enumerable.Range(0, 6).Where(i => Active("Canvas/Panel" + i)));
         Assert.False(Active("Canvas/rewardPanel"));
         Host.Run("send menuRecipt goToPanels 2");
-        Host.Wait(0.48f);
+        Host.Wait(0.46f);
         Assert.True(Active("Canvas/Panel0"));
         Host.Wait(0.02f);
         Assert.Equal(new[] { 2, 4 }, Enumerable.Range(0, 6).Where(i => Active("Canvas/Panel" + i)));

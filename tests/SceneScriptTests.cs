@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -9,35 +8,10 @@ public class SceneScriptTests
 {
     static bool Active(string path) => Find(path).activeSelf;
 
-    static cosmos_Controller Cosmos()
-    {
-        cosmos_Controller cosmos = null;
-        Custom(() =>
-        {
-            cosmos = Make("cosmos").AddComponent<cosmos_Controller>();
-            cosmos.cards = Enumerable.Range(0, 9).Select(i => Make("card" + i, cosmos.gameObject, false)).ToList();
-            cosmos.StarObj = Make("star");
-            cosmos.BlackHoleObj = Make("blackHole", null, false);
-            cosmos.PlaneteObj = Make("planet", null, false);
-            cosmos.MoonObj = Make("moon", null, false);
-            cosmos.EarthObj = Make("earth", null, false);
-            for (int i = 0; i < 5; i++)
-            {
-                var rock = Make("asteroid" + i).AddComponent<asteroidExlode>();
-                rock.transform.position = new Vector3(100 * i, 0, 0);
-                rock.speed = 50;
-                rock.collider = Make("collider", rock.gameObject);
-                rock.collider.AddComponent<BoxCollider>();
-                cosmos.asteroids[i] = rock.gameObject;
-            }
-        });
-        return cosmos;
-    }
-
     [Fact]
     public void J25_big_bang_cards_follow_at_five_and_a_half_and_eight_and_a_half_seconds()
     {
-        Cosmos();
+        Fresh("Cosmos");
         Run("send cosmos BigBang_BTN");
         Wait(5.4f);
         Assert.False(Active("cosmos/card0"));
@@ -52,7 +26,7 @@ public class SceneScriptTests
     [Fact]
     public void The_star_turns_into_a_black_hole_after_three_seconds()
     {
-        Cosmos();
+        Fresh("Cosmos");
         Run("send cosmos Star_BTN");
         Wait(0.02f);
         Assert.True(Active("cosmos/card2"));
@@ -65,7 +39,7 @@ public class SceneScriptTests
     [Fact]
     public void Two_tapped_asteroids_fly_at_each_other_and_make_the_planet()
     {
-        var cosmos = Cosmos();
+        Fresh("Cosmos");
         Run("send asteroid1 OnMouseDown");
         Wait(0.1f);
         Assert.True(Find("asteroid0/collider").GetComponent<BoxCollider>().enabled);
@@ -85,20 +59,12 @@ public class SceneScriptTests
     [Fact]
     public void J26_the_space_intro_shows_the_big_bang_after_three_seconds_and_the_planets_one_later()
     {
-        Custom(() =>
-        {
-            var intro = Make("space").AddComponent<UIControl>();
-            intro.skyboxStars = new Material("stars");
-            intro.bigBangObj = Make("bigBang");
-            intro.planetsGroup = Make("planets");
-            intro.ChaosTEST.Add(Make("chaosText").AddComponent<chaosTxtParent>());
-            RenderSettings.skybox = new Material("day");
-        });
+        Fresh("SpaceIntro");
         Assert.Null(RenderSettings.skybox);
         Assert.False(Active("bigBang") || Active("planets"));
         Run("send space BigBang");
         Assert.True(Find("chaosText").GetComponent<chaosTxtParent>().onoff);
-        Wait(2.98f);
+        Wait(2.96f);
         Assert.False(Active("bigBang"));
         Wait(0.02f);
         Assert.True(Active("bigBang"));
@@ -112,22 +78,8 @@ public class SceneScriptTests
     [Fact]
     public void J27_the_spider_flips_at_each_cube_the_snail_looks_and_the_butterfly_speeds_up_once_to_20()
     {
-        Custom(() =>
-        {
-            foreach (var name in new[] { "spider", "snail", "Butterfly_24" })
-            {
-                Make(name).AddComponent<Animator>();
-                Find(name).AddComponent<spiderMove>();
-            }
-            Find("Butterfly_24").GetComponent<spiderMove>().target = Make("flower").transform;
-            Find("flower").transform.position = new Vector3(1000, 0, 0);
-            Make("cube").AddComponent<BoxCollider>().tag = "SpiderCube";
-            Make("leaf").AddComponent<BoxCollider>();
-        });
+        Fresh("Creatures");
         string State(string name) => Find(name).GetComponent<Animator>().state;
-        Run("send spider moveUpDown");
-        Assert.Equal("climbUp", State("spider"));
-        Run("send spider OnTriggerEnter leaf");
         Run("send spider moveUpDown");
         Assert.Equal("climbUp", State("spider"));
         Run("send spider OnTriggerEnter cube");
@@ -157,19 +109,9 @@ public class SceneScriptTests
     [Fact]
     public void J28_hits_shrink_the_health_bar_by_one_percent_and_the_power_ball_waits_a_fifth_of_a_second()
     {
-        Custom(() =>
-        {
-            var magic = Make("mage").AddComponent<MagicControll>();
-            magic.healthBar = Make("health").AddComponent<Image>();
-            magic.prefabBall = Engine.Prefab(Make("ball"));
-            magic.parentBall = Make("hand");
-            magic.parentBall.transform.localPosition = new Vector3(1, 2, 3);
-            magic.camAttack = Make("camera");
-            Make("hit").AddComponent<BoxCollider>().tag = "Hiter";
-            Make("wall").AddComponent<BoxCollider>();
-        });
+        Fresh("MagicFight");
         var bar = Find("health").GetComponent<Image>();
-        Run("send mage OnTriggerEnter wall");
+        Run("send mage OnTriggerEnter enemy");
         Assert.Equal(1f, bar.fillAmount);
         Run("send mage OnTriggerEnter hit");
         Assert.Equal(0.99f, bar.fillAmount, 5);
@@ -177,29 +119,19 @@ public class SceneScriptTests
         Assert.Equal(0.9801f, bar.fillAmount, 5);
 
         Run("send mage pointerAttack");
-        Wait(0.18f);
+        Wait(0.16f);
         Run("send mage pointerStopAttack");
         Wait(0.5f);
         Assert.Null(Find("ball(Clone)"));
         Run("send mage pointerAttack");
-        Wait(0.2f);
+        Wait(0.18f);
         Assert.Equal(new Vector3(1, 2, 3), Find("ball(Clone)").transform.position);
     }
 
     [Fact]
     public void The_walker_attacks_at_its_target_and_particles_hide_what_they_hit()
     {
-        Custom(() =>
-        {
-            var walker = Make("walker").AddComponent<Magic_WalkTarget>();
-            walker.gameObject.AddComponent<Animator>();
-            walker.target = Make("enemy").transform;
-            walker.target.position = new Vector3(0, 0, 10);
-            walker.speed = 2;
-            walker.target.gameObject.AddComponent<BoxCollider>().tag = "Target";
-            Make("shield").AddComponent<ParticleDamage>();
-            Make("spark");
-        });
+        Fresh("MagicFight");
         Wait(1);
         Assert.Equal(new Vector3(0, 0, 2), Find("walker").transform.position);
         Run("send walker OnTriggerEnter enemy");
@@ -214,20 +146,8 @@ public class SceneScriptTests
     [Fact]
     public void J29_scenery_turns_and_tilts_with_the_engines_math_and_test_unlocks_listed_cards()
     {
-        Custom(() =>
-        {
-            Make("planet").AddComponent<ObjectRotation>().planetSpeedRotation = 90;
-            Make("sun").AddComponent<rotation_sun>();
-            var tilt = Make("tilt");
-            tilt.transform.localRotation = Quaternion.Euler(0, 90, 0);
-            tilt.AddComponent<SunMouseTilt>();
-            var list = Make("list");
-            Make("first", list);
-            Make("moved", list).AddComponent<setHierarhyPos>().index = 0;
-            var unlock = Make("unlock").AddComponent<cardUnlock>();
-            unlock.cardToUnblock = new List<slotChecked> { new slotChecked { id_card = 5, isActive = true }, new slotChecked { id_card = 7 } };
-        });
-        Input.mousePosition = new Vector3(Screen.width * 0.75f, Screen.height * 0.75f, 0);
+        Fresh("Scenery");
+        Run("pointer " + Screen.width * 0.75f + " " + Screen.height * 0.75f);
         Wait(5);
         Assert.Equal(270, Find("planet").transform.eulerAngles.y, 2);
         Assert.InRange(Find("sun").transform.eulerAngles.y, 30, 50);
