@@ -1,8 +1,8 @@
 /*
  * Animates the flying bird and ends its flight at the crocodile. changeAnim maps 0, 1 and 2 to
  * glide, fly and falling, and ignores other values. Entering the trigger named pointEnd makes the
- * crocodile bite, then idle again, and stops the camera following. Each frame the bird flies toward target at the
- * static speed, which pointMove writes.
+ * crocodile bite, then idle again, and stops the camera following. Each frame the bird flies toward
+ * target at the static speed, which pointMove writes.
  */
 using System.Collections;
 using System.Collections.Generic;
