@@ -1,7 +1,10 @@
 /*
  * One asteroid of the cosmos scene. A tap marks it active; cosmos_Controller then turns the
  * colliders off and gives two active asteroids each other as target. With a target it flies toward
- * it at speed, and on reaching it hides itself and lets the planet card show.
+ * it at speed, and on reaching it hides itself and is no longer active. Only the first of the pair
+ * to arrive, whose target still shows, reports the meeting: the first meeting lets the planet card
+ * show and turns the colliders back on, the second shows the moon and the earth and starts the
+ * count to card 8 and the end.
  */
 using UnityEngine;
 
@@ -25,7 +28,17 @@ public class asteroidExlode : MonoBehaviour
             if (transform.position == target.position)
             {
                 gameObject.SetActive(false);
-                cosmos_Controller.ShowCardPlanete = true;
+                isActive = false;
+                if (target.gameObject.activeSelf && !cosmos_Controller.ShowCardPlanete)
+                {
+                    cosmos_Controller.ShowCardPlanete = true;
+                    GameObject.FindObjectOfType<cosmos_Controller>().OnOffColliderFromAsteroids(true);
+                }
+                else if (target.gameObject.activeSelf)
+                {
+                    cosmos_Controller.ShowCardMoon = true;
+                    cosmos_Controller.step = 2;
+                }
             }
         }
     }

@@ -37,7 +37,7 @@ public class SceneScriptTests
     }
 
     [Fact]
-    public void Two_tapped_asteroids_fly_at_each_other_and_make_the_planet()
+    public void Two_pairs_of_asteroids_make_the_planet_then_the_moon_earth_and_the_end()
     {
         Fresh("Cosmos");
         Run("send asteroid1 OnMouseDown");
@@ -53,7 +53,22 @@ public class SceneScriptTests
         Assert.True(Active("asteroid1") && Active("asteroid3"));
         Wait(0.3f);
         Assert.False(Active("asteroid1") || Active("asteroid3"));
-        Assert.True(Active("planet") && Active("cosmos/card6"));
+        Assert.True(Active("planet") && Active("cosmos/card6") && !Active("moon"));
+        Assert.True(Find("asteroid0/collider").GetComponent<BoxCollider>().enabled);
+        Run("send asteroid0 OnMouseDown");
+        Run("send asteroid4 OnMouseDown");
+        Assert.Equal(Find("asteroid4").transform, Find("asteroid0").GetComponent<asteroidExlode>().target);
+        Wait(4.1f);
+        Assert.True(Active("moon") && Active("earth") && Active("cosmos/card7"));
+        Assert.False(Active("cosmos/card8"));
+        Wait(3f);
+        Assert.True(Active("cosmos/card8"));
+        Wait(2.9f);
+        Run("send cosmos EndOFTheWorldHahaCosmos_BTN");
+        Assert.DoesNotContain("log: dziala", Lines);
+        Wait(0.2f);
+        Run("send cosmos EndOFTheWorldHahaCosmos_BTN");
+        Assert.Equal(new[] { "log: dziala" }, Lines.Where(l => l.StartsWith("log")));
     }
 
     [Fact]
