@@ -29,15 +29,18 @@ public class asteroidExlode : MonoBehaviour
             {
                 gameObject.SetActive(false);
                 isActive = false;
-                if (target.gameObject.activeSelf && !cosmos_Controller.ShowCardPlanete)
+                if (target.gameObject.activeSelf)
                 {
-                    cosmos_Controller.ShowCardPlanete = true;
-                    GameObject.FindObjectOfType<cosmos_Controller>().OnOffColliderFromAsteroids(true);
-                }
-                else if (target.gameObject.activeSelf)
-                {
-                    cosmos_Controller.ShowCardMoon = true;
-                    cosmos_Controller.step = 2;
+                    if (!cosmos_Controller.ShowCardPlanete)
+                    {
+                        cosmos_Controller.ShowCardPlanete = true;
+                        GameObject.FindObjectOfType<cosmos_Controller>().OnOffColliderFromAsteroids(true);
+                    }
+                    else
+                    {
+                        cosmos_Controller.ShowCardMoon = true;
+                        cosmos_Controller.step = 2;
+                    }
                 }
             }
         }
