@@ -56,9 +56,10 @@ public static partial class Scenes
         var magic = Obj("mage").AddComponent<MagicControll>();
         magic.healthBar = Obj("health").AddComponent<Image>();
         magic.prefabBall = Engine.Prefab(Obj("ball"));
-        magic.parentBall = Obj("hand");
-        magic.parentBall.transform.localPosition = new Vector3(1, 2, 3);
         magic.camAttack = Obj("camera");
+        magic.camAttack.transform.position = new Vector3(0, 1, -10);
+        magic.parentBall = Obj("hand", magic.camAttack);
+        magic.parentBall.transform.localPosition = new Vector3(1, 2, 3);
         Obj("hit").AddComponent<BoxCollider>().tag = "Hiter";
 
         var walker = Obj("walker").AddComponent<Magic_WalkTarget>();

@@ -141,7 +141,9 @@ public class CategoryController : MonoBehaviour
                     }
                     break;
             }
-            if (nr_blank > 0)
+            // The fly-in plays only when the card was placed: a card takes one place more than its
+            // slot value.
+            if (nr_blank > (int)DATABASE_CARD.cards[CardSlot_INSTANCE.id_card].slot)
             {
                 imageAnim.SetActive(true);
                 imageAnim.GetComponent<Image>().sprite = DATABASE_CARD.cards[CardSlot_INSTANCE.id_card].icon_SPRITE;

@@ -716,7 +716,7 @@ public class GermanLocalization : MonoBehaviour
     
     public static string dragons_description = "Die häufigste Art von Riesenflugsaurier . Es tritt in zahlreichen Mythen und Legenden und Literatur, Filme und Spiele. Nach Meinung vieler Mythen Drachen sie mit hoher Intelligenz ausgestattet waren, in der Lage, Magie zu benutzen, kannte die menschliche Sprache, und Feuer atmen konnte.";
     
-    public static string wiwern_description = "Wyvern é geralmente apresentada como a poucos metros de comprimento réptil, com um par de pernas armados com garras e um par de asas membranosas, com um pescoço longo e uma cauda, muitas vezes terminando parece com uma ponta de arpão venenosa. Eles são tratados como uma espécie distinta de animais mítico, mais fraco e menos relevante a partir de chacais, os quais são apresentados como criaturas com quatro pernas.";
+    public static string wiwern_description = "Der Wyvern wird meist als einige Meter langes Reptil dargestellt, mit einem Paar mit Krallen bewehrter Beine und einem Paar häutiger Flügel, mit langem Hals und Schwanz, der oft in einer giftigen Spitze endet, die wie eine Harpune aussieht. Wyvern gelten als eigene Art mythischer Bestien, schwächer und kleiner als die eigentlichen Drachen, die als vierbeinige Wesen dargestellt werden.";
     
     public static string basilisk_description = "Basilisken sind in der europäischen Bestiarien und Legenden, können Sie für viele Jahrhunderte leben. Hatch aus Eiern, bestehend aus sieben Hähnen, dann 9 Jahre werden von Kröten oder Schlangen ausgebrütet. Nach anderen Legenden Basilisk ist ein Wesen, das einmal in 100 Jahren geboren ist, der von einem Hahn aus Ei. Schon in der Antike Plinius der Ältere als die Schaffung Tötung eines Basilisken stare beschrieben.";
     
@@ -812,7 +812,7 @@ public class GermanLocalization : MonoBehaviour
     
     public static string gin_description = "Jinn, auch ein Genie. Es ist ein Dämon oder Geist aus reinem Feuer ohne Rauch oder Feuer und eine Wolke von Dampf erzeugt. Diese übernatürlichen Wesen führen mächtige Magie und Glauben mit den Menschen und Engel sind drei intelligente Rassen von Gott geschaffen. Obwohl die Schaffung von Dschinn waren staroarabskich Glauben auch vor dem Islam, unterstützt die Religion zu einem gewissen Grad den Glauben an ihre Existenz. Aber es wurde alle magischen Praktiken, verboten, um sie zu kontaktieren.";
     
-    public static string angel_description = "Angel est un être surnaturel, qui agit le plus souvent comme un esprit gardien ou messager de Dieu. Selon l'islam, en plus de la protection des personnes et le service de Dieu, les anges écrire les bonnes et mauvaises actions des gens. Les anges qui sont opposés à Dieu maintenant avec le mal assimilé.";
+    public static string angel_description = "Ein Engel ist ein übernatürliches Wesen, das meist als Schutzgeist oder Bote Gottes wirkt. Nach dem Islam schreiben die Engel, neben dem Schutz der Menschen und dem Dienst an Gott, die guten und bösen Taten der Menschen auf. Engel, die sich Gott widersetzt haben, werden heute mit dem Bösen gleichgesetzt.";
     
     public static string devil_description = "Satan (Szajtan) in Christentum, Judentum und Islam ist einer der Engel, die gegen Gott rebelliert und zog andere Engel in Aufruhr. Mit diesem Namen wird nun alle gefallenen Engel zu beschreiben. Nach modernen Glauben ihren Sitz in der Hölle, und Domain-Feuer der Hölle. Satan ist nun mit der Quelle aller Übel in der Welt identifiziert.";
     

@@ -25,7 +25,7 @@ public class SoundManager : MonoBehaviour {
 			}
 
 			if (PlayerPrefs.HasKey ("musicNoPlay")) {
-				if (muzyka1.GetComponent<AudioSource> () != null) {
+				if (muzyka1 != null && muzyka1.GetComponent<AudioSource> () != null) {
 					offMusic.SetActive (true);
 					muzyka1.GetComponent<AudioSource> ().mute = true;
 				}

@@ -55,12 +55,7 @@ public class category_cardSystem : MonoBehaviour
             if (Database_Cards.cards[i].id_groups == id_category)
             {
                 idtocards = Database_Cards.cards[i].id;
-                // Skipped for id 0, so that tile's label shows nrOfIdCards as left by the previous
-                // call.
-                if (idtocards != 0)
-                {
-                    M_help_Main.instance.checkNrofCombination(idtocards);
-                }
+                M_help_Main.instance.checkNrofCombination(idtocards);
                 cards[idCard].GetComponent<card_cardsSystem>().id_card_M_HELP = Database_Cards.cards[i].id;
                 cards[idCard].transform.Find("TextSlotsToComb").gameObject.GetComponent<Text>().text = "" + M_help_Main.instance.nrOfIdCards;
 

@@ -61,7 +61,7 @@ public class languageForOneGO : MonoBehaviour {
 		// every list and making sure each list is long enough to hold it.
 		list0[0] = "Green Cristals";
 		list1[0] = "When you acquire new cards you receive crystals. With crystals, you receive a hint for an undiscovered card.";
-		list2[0] = "Clicking on the magnifying glass will replace the green crystals with clues. You will find the magpie in the card gallery.";
+		list2[0] = "Clicking on the magnifying glass will replace the green crystals with clues. You will find the magnifying glass in the card gallery.";
 		list3[0] = "magnifier";
 		list4[0] = "Neuro-points";
 		list5[0] = "Obtain Neuro-points. You receive them for every new found card. When you create more cards without mistake you will get more Neuro-points. Note! When you use the tips, you get less Neuro-points.";
@@ -102,7 +102,7 @@ public class languageForOneGO : MonoBehaviour {
 		list4[2] = "neuron-poin";
 		list5[2] = "Kumpulkan neuron-poin. Anda mendapatkan mereka untuk setiap kartu baru ditemukan. Bila Anda membuat kartu lain tanpa kesalahan Anda akan mendapatkan lebih banyak neuron-poin. Bila Anda menggunakan tips semakin kurang neuron-poin.";
 		list6[2] = "Membeli petunjuk pertama ke kartu.";
-		list7[2] = "Anda bahkan dapat membuat kartu.";
+		list7[2] = "Anda belum dapat membuat kartu.";
 		list8[2] = "Beli petunjuk kedua kartu.";
 		list9[2] = "Apakah Anda memiliki tips untuk kedua kartu.";
 		list10[2] = "BAIK DAN JAHAT";
@@ -119,7 +119,7 @@ public class languageForOneGO : MonoBehaviour {
 		list4[3] = "нейрон-точка";
 		list5[3] = "Сбор ейрон-точка. Вы получаете их для каждой новой карты нашли. При создании другой карты без ошибок, вы получите больше ейрон-точка. Внимание! При использовании подсказки становятся меньше ейрон-точка.";
 		list6[3] = "Купить первый ключ к карте.";
-		list7[3] = "Вы даже можете создать карту.";
+		list7[3] = "Вы пока не можете создать карту.";
 		list8[3] = "Купите второй ключ к карте.";
 		list9[3] = "У вас есть советы для обеих карт.";
 		list10[3] = "ДОБРО И ЗЛО";
@@ -136,7 +136,7 @@ public class languageForOneGO : MonoBehaviour {
         list4[4] = "neuronas puntos";
         list5[4] = "Recoger neuronas puntos. Los obtiene por cada nueva tarjeta encontrado. Al crear otra tarjeta sin errores obtendrá más neuronas puntos. NOTA! Cuando se utiliza la punta están recibiendo menos neuronas puntos.";
         list6[4] = "Comprar la primera pista para la tarjeta.";
-        list7[4] = "Incluso puede crear una tarjeta.";
+        list7[4] = "Todavía no puede crear una tarjeta.";
         list8[4] = "Compre una segunda pista de la tarjeta.";
         list9[4] = "Tiene consejos para ambas tarjetas.";
         list10[4] = "BIEN Y MAL";
@@ -153,7 +153,7 @@ public class languageForOneGO : MonoBehaviour {
         list4[5] = "Neuron-Punkte";
         list5[5] = "Sammeln Sie Neuron-Punkte. Sie erhalten sie für jede neue Karte gefunden. Wenn Sie eine andere Karte ohne Fehler schaffen Sie mehr Neuron-Punkte erhalten. Hinweis! Wenn Sie die Tipps verwenden werden immer weniger Neuron-Punkte.";
         list6[5] = "Kaufen Sie den ersten Hinweis auf die Karte.";
-        list7[5] = "Sie können sogar eine Karte erstellen.";
+        list7[5] = "Sie können noch keine Karte erstellen.";
         list8[5] = "Kaufen Sie einen zweiten Hinweis auf die Karte.";
         list9[5] = "Haben Sie Tipps für beide Karten haben.";
         list10[5] = "GUT UND BÖSE";
@@ -170,7 +170,7 @@ public class languageForOneGO : MonoBehaviour {
         list4[6] = "neuro-pontos";
         list5[6] = "Recolha neuro-pontos. Você levá-los para cada novo cartão encontrados. Quando você cria um outro cartão sem erros que você vai ter mais neuro-pontos. NOTA! Quando você usar as dicas estão ficando menos neuro-pontos.";
         list6[6] = "Comprar a primeira pista para o cartão.";
-        list7[6] = "Você pode até mesmo criar um cartão.";
+        list7[6] = "Você ainda não pode criar um cartão.";
         list8[6] = "Compre uma segunda pista para o cartão.";
         list9[6] = "Você tem dicas para ambos os cartões.";
         list10[6] = "BOM E MAL";
@@ -187,7 +187,7 @@ public class languageForOneGO : MonoBehaviour {
         list4[7] = "neurone points";
         list5[7] = "Recueillir neurone points. Vous les obtenez pour chaque nouvelle carte trouvée. Lorsque vous créez une autre carte sans erreurs vous obtiendrez plus neurone points. Remarque! Lorsque vous utilisez les conseils obtiennent moins neurone points.";
         list6[7] = "Acheter le premier indice sur la carte.";
-        list7[7] = "Vous pouvez même créer une carte.";
+        list7[7] = "Vous ne pouvez pas encore créer de carte.";
         list8[7] = "Acheter un second indice sur la carte.";
         list9[7] = "Avez-vous des conseils pour les deux cartes.";
         list10[7] = "LE BIEN ET LE MAL";

@@ -236,6 +236,7 @@ public class GameTableTests
         PlayerPrefs.SetInt("languageNr", 3);
         Host.Restart("Scene_CardModeExport");
         Assert.Equal("зеленые кристаллы", Host.Find("CanvasCards/PanelHelp/helpTXT0").GetComponent<Text>().text);
+        Assert.Equal("Вы пока не можете создать карту.", Host.Find("CanvasCards/PanelHelp/helpTXT7").GetComponent<Text>().text);
         Assert.Equal("Получить ежедневный бонус.", dataLoading.waitDaySTR);
     }
 }

@@ -122,7 +122,7 @@ public class SceneScriptTests
     }
 
     [Fact]
-    public void J28_hits_shrink_the_health_bar_by_one_percent_and_the_power_ball_waits_a_fifth_of_a_second()
+    public void J28_hits_shrink_the_health_bar_by_one_percent_and_the_power_ball_leaves_the_hand_after_a_fifth_of_a_second()
     {
         Fresh("MagicFight");
         var bar = Find("health").GetComponent<Image>();
@@ -140,7 +140,7 @@ public class SceneScriptTests
         Assert.Null(Find("ball(Clone)"));
         Run("send mage pointerAttack");
         Wait(0.18f);
-        Assert.Equal(new Vector3(1, 2, 3), Find("ball(Clone)").transform.position);
+        Assert.Equal(new Vector3(1, 3, -7), Find("ball(Clone)").transform.position);
     }
 
     [Fact]
