@@ -16,7 +16,7 @@ public class AlbumTests
     static void Buy() => Host.Run("send CanvasSlideController Tip_Buy_BTN");
 
     [Fact]
-    public void J10_opening_a_category_shows_its_tiles_recipe_sizes_and_highlight()
+    public void Opening_a_category_shows_its_tiles_recipe_sizes_and_highlight()
     {
         Table.Start(BIG_BANG, MAGIC);
         Assert.False(Active("CanvasSlide"));
@@ -57,7 +57,7 @@ public class AlbumTests
     }
 
     [Fact]
-    public void J11_an_owned_tile_opens_its_zoom_and_an_unowned_one_says_it_cannot_be_made_or_offers_a_hint()
+    public void An_owned_tile_opens_its_zoom_and_an_unowned_one_says_it_cannot_be_made_or_offers_a_hint()
     {
         Table.Start(MAGIC);
         Open(5);
@@ -79,7 +79,7 @@ public class AlbumTests
     }
 
     [Fact]
-    public void J12_both_hints_bought_with_crystals_open_the_description_then_the_recipe()
+    public void Both_hints_bought_with_crystals_open_the_description_then_the_recipe()
     {
         Table.Start();
         PlayerPrefs.SetInt("crystal", 7);
@@ -118,7 +118,7 @@ public class AlbumTests
     }
 
     [Fact]
-    public void J13_an_album_card_goes_on_the_table_and_the_album_closes()
+    public void An_album_card_goes_on_the_table_and_the_album_closes()
     {
         Table.Start(MAGIC);
         Open(5);
@@ -130,7 +130,7 @@ public class AlbumTests
     }
 
     [Fact]
-    public void J14_the_eye_shows_recipe_sizes_while_held_and_its_tick_is_kept()
+    public void The_eye_shows_recipe_sizes_while_held_and_its_tick_is_kept()
     {
         Table.Start(MAGIC);
         Open(0);

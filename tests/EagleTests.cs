@@ -11,7 +11,7 @@ public class EagleTests
     static Vector3 At(string path) => Host.Find(path).transform.position;
 
     [Fact]
-    public void J24_the_eagle_flies_from_point_to_point_with_sounds_animations_and_landmarks()
+    public void The_eagle_flies_from_point_to_point_with_sounds_animations_and_landmarks()
     {
         Host.Fresh("AlbumVR");
         Assert.True(Playing("africanMelody"));

@@ -11,7 +11,7 @@ public class GameTableTests
     static bool Active(string path) => Host.Find(path).activeInHierarchy;
 
     [Fact]
-    public void J1_first_start_owns_only_chaos_and_shows_the_intro_and_the_first_arrow()
+    public void First_start_owns_only_chaos_and_shows_the_intro_and_the_first_arrow()
     {
         Host.Fresh("loading");
         PlayerPrefs.SetInt("languageNr", 3);
@@ -29,7 +29,7 @@ public class GameTableTests
     }
 
     [Fact]
-    public void J2_browsing_a_category_wraps_at_both_ends()
+    public void Browsing_a_category_wraps_at_both_ends()
     {
         Table.Start(BIG_BANG, STARS);
         var category = Table.Category(0);
@@ -44,7 +44,7 @@ public class GameTableTests
     }
 
     [Fact]
-    public void J3_J4_a_card_takes_as_many_places_as_its_slots_and_one_tap_takes_it_off()
+    public void A_card_takes_as_many_places_as_its_slots_and_one_tap_takes_it_off()
     {
         Table.Start(MAGIC);
         Table.Put(CHAOS);
@@ -78,7 +78,7 @@ public class GameTableTests
     }
 
     [Fact]
-    public void J5_J6_combining_records_the_new_card_and_collecting_scores_it()
+    public void Combining_records_the_new_card_and_collecting_scores_it()
     {
         Table.Start();
         Table.Put(CHAOS);
@@ -194,7 +194,7 @@ public class GameTableTests
     }
 
     [Fact]
-    public void J7_owning_good_grants_evil_once_with_its_panel_and_sound()
+    public void Owning_good_grants_evil_once_with_its_panel_and_sound()
     {
         Table.Start(GOOD);
         PlayerPrefs.DeleteKey("changeGoogEvil");
@@ -208,7 +208,7 @@ public class GameTableTests
     }
 
     [Fact]
-    public void J8_to_menu_vr_album_and_leaderboard()
+    public void To_menu_vr_album_and_leaderboard()
     {
         Table.Start();
         PlayerPrefs.SetInt("points", 41);
@@ -230,7 +230,7 @@ public class GameTableTests
     }
 
     [Fact]
-    public void J9_help_and_bonus_texts_follow_the_saved_language()
+    public void Help_and_bonus_texts_follow_the_saved_language()
     {
         Host.Fresh("loading");
         PlayerPrefs.SetInt("languageNr", 3);

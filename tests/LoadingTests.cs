@@ -4,7 +4,7 @@ using Xunit;
 public class LoadingTests
 {
     [Fact]
-    public void J19_loading_screen_speaks_the_saved_language_and_moves_on_after_six_seconds()
+    public void Loading_screen_speaks_the_saved_language_and_moves_on_after_six_seconds()
     {
         Host.Fresh("Scene_MenuCard");
         PlayerPrefs.SetInt("languageNr", 5);

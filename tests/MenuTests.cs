@@ -15,7 +15,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J15_the_chosen_language_is_saved_wraps_at_the_last_flag_and_reaches_later_scenes()
+    public void The_chosen_language_is_saved_wraps_at_the_last_flag_and_reaches_later_scenes()
     {
         Host.Fresh("Scene_MenuCard");
         Host.Run("send menuRecipt languagesChoose");
@@ -34,7 +34,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J16_menu_actions_switch_panels_open_addresses_quit_and_donate()
+    public void Menu_actions_switch_panels_open_addresses_quit_and_donate()
     {
         Host.Fresh("Scene_MenuCard");
         Assert.Equal(new[] { 0, 4 }, Enumerable.Range(0, 6).Where(i => Active("Canvas/Panel" + i)));
@@ -62,7 +62,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J17_music_and_sound_switches_hold_in_the_next_scene_and_after_a_restart()
+    public void Music_and_sound_switches_hold_in_the_next_scene_and_after_a_restart()
     {
         Host.Fresh("Scene_MenuCard");
         Assert.True(Sound("Melody").isPlaying);
@@ -81,7 +81,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J18_J20_J21_start_the_game_with_its_banner_and_one_kept_melody()
+    public void Start_the_game_with_its_banner_and_one_kept_melody()
     {
         Host.Fresh("Scene_MenuCard");
         Assert.Equal(new[] { "loaded scene Scene_MenuCard", "ad: show banner" }, Host.Lines);

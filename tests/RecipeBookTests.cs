@@ -26,7 +26,7 @@ public class RecipeBookTests
     }
 
     [Fact]
-    public void J22_a_category_lists_its_cards_in_the_saved_language()
+    public void A_category_lists_its_cards_in_the_saved_language()
     {
         Host.Fresh("loading");
         PlayerPrefs.SetInt("languageNr", 5);
@@ -38,7 +38,7 @@ public class RecipeBookTests
     }
 
     [Fact]
-    public void J23_a_tapped_card_shows_its_recipe_then_back_and_to_the_menu()
+    public void A_tapped_card_shows_its_recipe_then_back_and_to_the_menu()
     {
         Host.Fresh("recipt");
         Assert.False(Host.Find("Canvas/PanelCombo").activeSelf);

@@ -9,7 +9,7 @@ public class SceneScriptTests
     static bool Active(string path) => Find(path).activeSelf;
 
     [Fact]
-    public void J25_big_bang_cards_follow_at_five_and_a_half_and_eight_and_a_half_seconds()
+    public void Big_bang_cards_follow_at_five_and_a_half_and_eight_and_a_half_seconds()
     {
         Fresh("Cosmos");
         Run("send cosmos BigBang_BTN");
@@ -72,7 +72,7 @@ public class SceneScriptTests
     }
 
     [Fact]
-    public void J26_the_space_intro_shows_the_big_bang_after_three_seconds_and_the_planets_one_later()
+    public void The_space_intro_shows_the_big_bang_after_three_seconds_and_the_planets_one_later()
     {
         Fresh("SpaceIntro");
         Assert.Null(RenderSettings.skybox);
@@ -91,7 +91,7 @@ public class SceneScriptTests
     }
 
     [Fact]
-    public void J27_the_spider_flips_at_each_cube_the_snail_looks_and_the_butterfly_speeds_up_once_to_20()
+    public void The_spider_flips_at_each_cube_the_snail_looks_and_the_butterfly_speeds_up_once_to_20()
     {
         Fresh("Creatures");
         string State(string name) => Find(name).GetComponent<Animator>().state;
@@ -122,7 +122,7 @@ public class SceneScriptTests
     }
 
     [Fact]
-    public void J28_hits_shrink_the_health_bar_by_one_percent_and_the_power_ball_leaves_the_hand_after_a_fifth_of_a_second()
+    public void Hits_shrink_the_health_bar_by_one_percent_and_the_power_ball_leaves_the_hand_after_a_fifth_of_a_second()
     {
         Fresh("MagicFight");
         var bar = Find("health").GetComponent<Image>();
@@ -159,7 +159,7 @@ public class SceneScriptTests
     }
 
     [Fact]
-    public void J29_scenery_turns_and_tilts_with_the_engines_math_and_test_unlocks_listed_cards()
+    public void Scenery_turns_and_tilts_with_the_engines_math_and_test_unlocks_listed_cards()
     {
         Fresh("Scenery");
         Run("pointer " + Screen.width * 0.75f + " " + Screen.height * 0.75f);
