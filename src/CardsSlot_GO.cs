@@ -62,14 +62,14 @@ public class CardsSlot_GO : MonoBehaviour
             NrCristal_IMG.sprite = Database_Cards.cards[id_card].cardNrBackground_SPRITE;
             Icon_IMG.sprite = Database_Cards.cards[id_card].icon_SPRITE;
 
-            if ((int)Database_Cards.cards[id_card].slot == 0)
+            if (Database_Cards.cards[id_card].slot == global::slots.one)
             {
                 foreach (GameObject slot in slots)
                 {
                     slot.SetActive(false);
                 }
                 slots[0].SetActive(true);
-                slots[0].gameObject.GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
+                slots[0].GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
             }
             else if (Database_Cards.cards[id_card].slot == global::slots.two)
             {
@@ -78,16 +78,16 @@ public class CardsSlot_GO : MonoBehaviour
                     slot.SetActive(false);
                 }
                 slots[0].SetActive(true);
-                slots[0].gameObject.GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
+                slots[0].GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
                 slots[1].SetActive(true);
-                slots[1].gameObject.GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
+                slots[1].GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
             }
             else
             {
                 foreach (GameObject slot in slots)
                 {
                     slot.SetActive(true);
-                    slot.gameObject.GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
+                    slot.GetComponent<Image>().sprite = Database_Cards.cards[id_card].icon_SLOT;
                 }
             }
             icon_Ring.sprite = Database_Cards.cards[id_card].icon_RING;

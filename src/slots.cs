@@ -1,5 +1,5 @@
 /*
- * How many table places a card takes. CardsSlot_GO tests (int)slot == 0 for one.
+ * How many table places a card takes.
  */
 public enum slots
 {
