@@ -34,8 +34,7 @@ public class reciptController : MonoBehaviour
     //~~~~~~~~~~~~~~~~~~~~~~~~~~~~
     private int idCategory = 0;
     /// <summary>
-    /// Used as the write position in Start's second pass. chooseCard declares its own local with
-    /// the same name.
+    /// Used as the write position in Start's second pass.
     /// </summary>
     int a; //zmienna tymczasowa w wyliczaniu ilości array
     public cardController CardControl;
@@ -56,11 +55,7 @@ public class reciptController : MonoBehaviour
     public Text nameTXTtoComb, chaosTXTtoComb;
     string chaosString;
     public Image icoToComb, CristalToComb;
-    /// <summary>
-    /// chooseCard declares its own local nrOfCombinations, so this field is not what it counts
-    /// with.
-    /// </summary>
-    int idCardToComb, nrOfCombinations;
+    int idCardToComb;
     GameObject groupSlots;
 
     private void Awake()
@@ -69,7 +64,7 @@ public class reciptController : MonoBehaviour
         // Fixed sizes: CardControl.cards and language_recipt.instance.nameCardEng need at least
         // 182 entries, and idCard needs at least 12.
         nrAllCategories = 12;
-        nrAllCards = 182;
+        nrAllCards = data_character.cardsCount;
     }
 
     // Use this for initialization
@@ -137,7 +132,7 @@ public class reciptController : MonoBehaviour
         {
             //instancja kart
             GameObject card = Instantiate(prefabGOCard, prefabGOCard.transform.position, Quaternion.identity);
-            card.transform.SetParent(parentGO.gameObject.transform);
+            card.transform.SetParent(parentGO.transform);
             card.transform.localScale = new Vector3(0.6f, 0.6f, 0.6f);
             card.transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, 0);
             // The tile keeps the card id, and chooseCard reads it back when the tile is tapped.
@@ -167,7 +162,7 @@ public class reciptController : MonoBehaviour
         {
             //instancja kart
             GameObject card = Instantiate(prefabGOCard, prefabGOCard.transform.position, Quaternion.identity);
-            card.transform.SetParent(parentGO.gameObject.transform);
+            card.transform.SetParent(parentGO.transform);
             card.transform.localScale = new Vector3(0.6f, 0.6f, 0.6f);
             card.transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, 0);
             card.GetComponent<cardIdentify>().idIdentify = CardControl.cards[idCard[idCategory].listID[i]].id;
@@ -202,7 +197,6 @@ public class reciptController : MonoBehaviour
 
 
         int nrOfCombinations = 0; //ilość combinacji. Max to 5 kart na wyjście jednej Char
-        int a = 0; //pomocnicza zmienna
 
         idCardToComb = GO.GetComponent<cardIdentify>().idIdentify; //pobranie id z GO
 
@@ -243,7 +237,6 @@ public class reciptController : MonoBehaviour
                     if (reciptCombination.instance.combinationCardsRecipt[i].id_icons[a2] > -1) //jeżeli jest to karta bez combinacji (tabliczka/słoń/pies) to -1 i nic tu nie rób
                     {
                         nrOfCombinations = nrOfCombinations + 1;
-                        a = nrOfCombinations - 1;
                         idSlot.Add(reciptCombination.instance.combinationCardsRecipt[i].id_icons[a2]);
                     }
                 }//for
@@ -284,29 +277,29 @@ public class reciptController : MonoBehaviour
         //odwrócenie kart i pozycja
         for (int n = 0; n < nrOfCombinations; n++)
         {
-            groupSlots.transform.GetChild(n).transform.localScale = new Vector3(0.8f, 0.8f, 0.8f);
+            groupSlots.transform.GetChild(n).localScale = new Vector3(0.8f, 0.8f, 0.8f);
             groupSlots.transform.GetChild(n).gameObject.SetActive(true);
             groupSlots.GetComponent<GridLayoutGroup>().spacing = new Vector2(41f, 52f); //to wszystko do obróceni kart
 
             //jeżeli wartożć 1, czyli będze to karta (tablica/pies/słoń) to przestaw ją na sam środek
             if (nrOfCombinations == 1)
             {
-                groupSlots.transform.GetChild(n).transform.localScale = new Vector3(1.3f, 1.3f, 1.3f); //to wszystko do obróceni kart
+                groupSlots.transform.GetChild(n).localScale = new Vector3(1.3f, 1.3f, 1.3f); //to wszystko do obróceni kart
                 groupSlots.GetComponent<GridLayoutGroup>().spacing = new Vector2(0f, 52f); //to wszystko do obróceni kart
             }
             else if (nrOfCombinations == 2)
             {
-                groupSlots.transform.GetChild(n).transform.localScale = new Vector3(1.3f, 1.3f, 1.3f); //to wszystko do obróceni kart
+                groupSlots.transform.GetChild(n).localScale = new Vector3(1.3f, 1.3f, 1.3f); //to wszystko do obróceni kart
                 groupSlots.GetComponent<GridLayoutGroup>().spacing = new Vector2(130f, 52f); //to wszystko do obróceni kart
             }
             else if (nrOfCombinations == 3)
             {
-                groupSlots.transform.GetChild(n).transform.localScale = new Vector3(1.1f, 1.1f, 1.1f); //to wszystko do obróceni kart
+                groupSlots.transform.GetChild(n).localScale = new Vector3(1.1f, 1.1f, 1.1f); //to wszystko do obróceni kart
                 groupSlots.GetComponent<GridLayoutGroup>().spacing = new Vector2(100f, 52f); //to wszystko do obróceni kart
             }
             else if (nrOfCombinations == 4)
             {
-                groupSlots.transform.GetChild(n).transform.localScale = new Vector3(1f, 1f, 1f);
+                groupSlots.transform.GetChild(n).localScale = new Vector3(1f, 1f, 1f);
                 groupSlots.GetComponent<GridLayoutGroup>().spacing = new Vector2(80f, 52f); //to wszystko do obróceni kart
             }
             //==========================
