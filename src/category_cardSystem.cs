@@ -14,7 +14,6 @@ public class category_cardSystem : MonoBehaviour
     public List<GameObject> cards = new List<GameObject>();
     public cardController Database_Cards;
     public CardsController CardsController_INSTANCE;
-    private int idtocards;
 
     private void Awake()
     {
@@ -54,8 +53,7 @@ public class category_cardSystem : MonoBehaviour
         {
             if (Database_Cards.cards[i].id_groups == id_category)
             {
-                idtocards = Database_Cards.cards[i].id;
-                M_help_Main.instance.checkNrofCombination(idtocards);
+                M_help_Main.instance.checkNrofCombination(Database_Cards.cards[i].id);
                 cards[idCard].GetComponent<card_cardsSystem>().id_card_M_HELP = Database_Cards.cards[i].id;
                 cards[idCard].transform.Find("TextSlotsToComb").gameObject.GetComponent<Text>().text = "" + M_help_Main.instance.nrOfIdCards;
 

@@ -107,8 +107,8 @@ public class cosmos_Controller : MonoBehaviour {
 				asteroidNr.Add(i);
 			}
 		}
-								 asteroids[asteroidNr[0]].GetComponent<asteroidExlode>().target = asteroids[asteroidNr[1]].GetComponent<asteroidExlode>().transform;
-								 asteroids[asteroidNr[1]].GetComponent<asteroidExlode>().target = asteroids[asteroidNr[0]].GetComponent<asteroidExlode>().transform; //- Animation //
+								 asteroids[asteroidNr[0]].GetComponent<asteroidExlode>().target = asteroids[asteroidNr[1]].transform;
+								 asteroids[asteroidNr[1]].GetComponent<asteroidExlode>().target = asteroids[asteroidNr[0]].transform; //- Animation //
 
 	}
 

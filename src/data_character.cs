@@ -18,7 +18,7 @@ public class data_character{
 				if(i == 0){	PlayerPrefs.SetInt("cards" + i, 1); } else { PlayerPrefs.SetInt("cards" + i, 0); }
 				PlayerPrefs.SetInt("crystal", 0);
 				
-				if(i == 0){	PlayerPrefs.SetInt("points", 0); } else { PlayerPrefs.SetInt("points", 0); }
+				PlayerPrefs.SetInt("points", 0);
 
 				PlayerPrefs.SetInt("cardsHelp" + i, 0);
 			}
@@ -31,7 +31,7 @@ public class data_character{
 				if(i == 0){	PlayerPrefs.SetInt("cards" + i, 1); } else { PlayerPrefs.SetInt("cards" + i, 0); }
 				PlayerPrefs.SetInt("crystal", 0);
 				
-				if(i == 0){	PlayerPrefs.SetInt("points", 0); } else { PlayerPrefs.SetInt("points", 0); }
+				PlayerPrefs.SetInt("points", 0);
 
 				PlayerPrefs.SetInt("cardsHelp" + i, 0);
 			}

@@ -27,7 +27,7 @@ public class spiderMove : MonoBehaviour {
     {
         if (moveDirection)
         {
-            gameObject.GetComponent<Animator>().CrossFade("climbDown", 1f); ;
+            gameObject.GetComponent<Animator>().CrossFade("climbDown", 1f);
         }
         else
         {
