@@ -376,9 +376,9 @@ public class CardsController : MonoBehaviour
         }
     }
 
-    void chooseSound(int variable)
+    void chooseSound(int id_card)
     {
-        switch (variable)
+        switch (id_card)
         {
             case 83:
                 SoundManager.instance.soundsA[4].Play();

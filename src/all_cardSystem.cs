@@ -288,7 +288,7 @@ public class all_cardSystem : MonoBehaviour
             int count = CardsController_INSTANCE.cardPlace_Count();
             // One random key from 100000 to 799999 is shared by every place a multi-slot card
             // fills, so those places carry the same hash_key.
-            int Random_id_cards = Random.Range(100000, 800000);
+            int hash_key = Random.Range(100000, 800000);
 
             switch (Database_Cards.cards[id_card].slot)
             {
@@ -298,7 +298,7 @@ public class all_cardSystem : MonoBehaviour
                     {
                         // Only the first place gets id_card_to_combination; the extra places of a
                         // two- or three-slot card carry id_card alone.
-                        Add_card(Random_id_cards, true);
+                        Add_card(hash_key, true);
                     }
 
                     break;
@@ -307,8 +307,8 @@ public class all_cardSystem : MonoBehaviour
 
                     if (count >= 2)
                     {
-                        Add_card(Random_id_cards, true);
-                        Add_card(Random_id_cards, false);
+                        Add_card(hash_key, true);
+                        Add_card(hash_key, false);
                     }
 
                     break;
@@ -317,9 +317,9 @@ public class all_cardSystem : MonoBehaviour
 
                     if (count >= 3)
                     {
-                        Add_card(Random_id_cards, true);
-                        Add_card(Random_id_cards, false);
-                        Add_card(Random_id_cards, false);
+                        Add_card(hash_key, true);
+                        Add_card(hash_key, false);
+                        Add_card(hash_key, false);
                     }
 
                     break;
