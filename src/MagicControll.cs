@@ -38,7 +38,7 @@ public class MagicControll : MonoBehaviour {
 	}
 	IEnumerator powerBallStart(){
 		yield return new WaitForSeconds (0.2f);
-		GameObject thisBallLoad = Instantiate(prefabBall, new Vector3(parentBall.transform.position.x, parentBall.transform.position.y, parentBall.transform.position.z), camAttack.transform.rotation);
+		Instantiate(prefabBall, parentBall.transform.position, camAttack.transform.rotation);
 	}
 
 	public void pointerStopAttack(){

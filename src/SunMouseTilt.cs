@@ -21,7 +21,7 @@ public class SunMouseTilt : MonoBehaviour
 
     void Update()
     {
-        float delta = Time.deltaTime;;
+        float delta = Time.deltaTime;
         Vector3 mp = Input.mousePosition;
         float halfWidth = Screen.width * 0.5f;
         float halfHeight = Screen.height * 0.5f;

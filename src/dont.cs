@@ -8,9 +8,6 @@ using UnityEngine.SceneManagement;
 
 public class dont : MonoBehaviour {
 
-	public dont(){
-	}
-	
 	public void Awake(){
 		DontDestroyOnLoad(this);
 		if (FindObjectsOfType(GetType()).Length > 1) {
